@@ -3,45 +3,11 @@ namespace ServiceReferenceLibrary.BackupService {
     using System;
     using System.Diagnostics;
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Results", Namespace="http://schemas.datacontract.org/2004/07/Geek_Lib_WCF_Service")]
-    public partial class Results : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private byte[] DataField;
-        
-        private string MessageField;
+    public partial class Results {
         
         private bool OperationSuccessfulField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public byte[] Data {
-            get {
-                return this.DataField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.DataField, value) != true)) {
-                    this.DataField = value;
-                    this.RaisePropertyChanged("Data");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public string Message {
-            get {
-                return this.MessageField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.MessageField, value) != true)) {
-                    this.MessageField = value;
-                    this.RaisePropertyChanged("Message");
-                }
-            }
-        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool OperationSuccessful {
@@ -53,15 +19,6 @@ namespace ServiceReferenceLibrary.BackupService {
                     this.OperationSuccessfulField = value;
                     this.RaisePropertyChanged("OperationSuccessful");
                 }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

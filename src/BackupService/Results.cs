@@ -7,7 +7,7 @@ namespace ServiceReferenceLibrary.BackupService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Results", Namespace="http://schemas.datacontract.org/2004/07/ValreZaServices")]
-    public class Results : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Results : object, System.ComponentModel.INotifyPropertyChanged {
         
         private byte[] DataField;
         
