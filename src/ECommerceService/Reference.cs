@@ -616,4 +616,82 @@ namespace ServiceReferenceLibrary.ECommerceService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ECommerceService.IECommerceService")]
+    public interface IECommerceService {
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IECommerceService/GetDataUsingDataContract", ReplyAction="http://tempuri.org/IECommerceService/GetDataUsingDataContractResponse")]
+        System.IAsyncResult BeginGetDataUsingDataContract(string value, string filter, string amazonlocale, string ebaylocale, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<ServiceReferenceLibrary.ECommerceService.Item> EndGetDataUsingDataContract(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IECommerceService/RefreshDeals", ReplyAction="http://tempuri.org/IECommerceService/RefreshDealsResponse")]
+        System.IAsyncResult BeginRefreshDeals(string newItemId, string usedItemId, string title, string productGroup, string locale, System.AsyncCallback callback, object asyncState);
+        
+        ServiceReferenceLibrary.ECommerceService.Deals EndRefreshDeals(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IECommerceService/RefreshAmazonDeals", ReplyAction="http://tempuri.org/IECommerceService/RefreshAmazonDealsResponse")]
+        System.IAsyncResult BeginRefreshAmazonDeals(string asin, string value, string filter, string locale, System.AsyncCallback callback, object asyncState);
+        
+        ServiceReferenceLibrary.ECommerceService.Deals EndRefreshAmazonDeals(System.IAsyncResult result);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetDataUsingDataContractCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetDataUsingDataContractCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<ServiceReferenceLibrary.ECommerceService.Item> Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<ServiceReferenceLibrary.ECommerceService.Item>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class RefreshDealsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RefreshDealsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ServiceReferenceLibrary.ECommerceService.Deals Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ServiceReferenceLibrary.ECommerceService.Deals)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class RefreshAmazonDealsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RefreshAmazonDealsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ServiceReferenceLibrary.ECommerceService.Deals Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ServiceReferenceLibrary.ECommerceService.Deals)(this.results[0]));
+            }
+        }
+    }
 }
