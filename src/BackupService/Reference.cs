@@ -1,8 +1,6 @@
 namespace ServiceReferenceLibrary.BackupService {
     using System.Runtime.Serialization;
     using System;
-    using System.Diagnostics;
-    using System.Windows;
     
     
     public partial class Results {

@@ -1,7 +1,6 @@
 namespace ServiceReferenceLibrary.BackupService {
     using System.Runtime.Serialization;
     using System;
-    using System.ComponentModel;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
